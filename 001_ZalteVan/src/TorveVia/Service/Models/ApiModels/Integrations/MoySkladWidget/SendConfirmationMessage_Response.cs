@@ -1,0 +1,12 @@
+using ZalteVan.API.Models;
+using Newtonsoft.Json;
+
+namespace TorveVia.Service.Models.ApiModels.Integrations.MoySkladWidget
+{
+    /// <summary>
+    /// Carries no fields beyond the base response.
+    /// </summary>
+    public class SendConfirmationMessage_Response : ApiResponse
+    {
+    }
+}

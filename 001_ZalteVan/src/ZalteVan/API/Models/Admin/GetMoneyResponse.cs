@@ -1,0 +1,11 @@
+using Newtonsoft.Json;
+
+namespace ZalteVan.API.Models.Admin
+{
+    /// <summary>
+    /// Carries only the base response fields.
+    /// </summary>
+    public class GetMoneyResponse: ApiResponse
+    {
+    }
+}

@@ -1,0 +1,11 @@
+using Newtonsoft.Json;
+
+namespace ZalteVan.API.Models.Analytics
+{
+    /// <summary>
+    /// Empty response; only inherited ApiResponse members are serialized.
+    /// </summary>
+    public class AnalyticPurchasesFilterResponse : ApiResponse
+    {
+    }
+}

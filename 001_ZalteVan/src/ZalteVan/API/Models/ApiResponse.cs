@@ -1,0 +1,9 @@
+namespace ZalteVan.API.Models
+{
+    /// <summary>
+    /// Базовая модель API ответа
+    /// </summary>
+    public class ApiResponse
+    {
+    }
+}

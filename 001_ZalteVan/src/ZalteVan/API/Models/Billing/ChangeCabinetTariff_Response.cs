@@ -1,0 +1,11 @@
+using Newtonsoft.Json;
+
+namespace ZalteVan.API.Models.Billing
+{
+    /// <summary>
+    /// Empty response; only inherited ApiResponse members are serialized.
+    /// </summary>
+    public class ChangeCabinetTariff_Response : ApiResponse
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace ZalteVan.API.Models.Iiko
+{
+    public class IikoCalc_Request : ApiRequest
+    {
+        public Calc Calc { get; set; }
+    }
+}

@@ -1,0 +1,12 @@
+using Newtonsoft.Json;
+using System.ComponentModel.DataAnnotations;
+
+namespace ZalteVan.API.Models.Integrations.Front.IntegrationSettings
+{
+    /// <summary>
+    /// Has no fields; the account comes from the request context.
+    /// </summary>
+    public class GetAmoCRMSettings_Request : ApiRequest
+    {
+    }
+}

@@ -1,0 +1,11 @@
+using Newtonsoft.Json;
+
+namespace ZalteVan.API.Models.Integrations.Front.SMS
+{
+    /// <summary>
+    /// Carries no data beyond the common ApiResponse envelope.
+    /// </summary>
+    public class ChangeSMSSettingsSendAllSMSResponse : ApiResponse
+    {
+    }
+}

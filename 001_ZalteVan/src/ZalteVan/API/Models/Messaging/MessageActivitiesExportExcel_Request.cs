@@ -1,0 +1,9 @@
+namespace ZalteVan.API.Models.Messaging
+{
+    /// <summary>
+    /// Выгрузка в Excel данных отчета по истории отправки сообщений (СМС, Push), по данным учреждениям</summary>
+    public class MessageActivitiesExportExcel_Request : MessageActivitiesFilter
+    {
+
+    }
+}

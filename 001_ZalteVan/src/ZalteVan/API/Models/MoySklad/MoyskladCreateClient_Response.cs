@@ -1,0 +1,6 @@
+namespace ZalteVan.API.Models.MoySklad
+{
+    public class MoyskladCreateClient_Response : ApiResponse
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace ZalteVan.API.Models.MoySklad
+{
+    public class MoyskladRequest
+    {
+        public RetailStore retailStore;
+    }
+}

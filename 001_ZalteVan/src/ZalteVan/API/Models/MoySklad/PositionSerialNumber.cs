@@ -1,0 +1,8 @@
+namespace ZalteVan.API.Models.MoySklad
+{
+    public class PositionSerialNumber
+    {
+        public Meta meta;
+        public string name;
+    }
+}

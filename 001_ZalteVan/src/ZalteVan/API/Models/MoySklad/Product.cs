@@ -1,0 +1,10 @@
+namespace ZalteVan.API.Models.MoySklad
+{
+    /// <summary>
+    /// Ссылка на товар или услугу
+    /// </summary>
+    public class Product
+    {
+        public Meta meta;
+    }
+}

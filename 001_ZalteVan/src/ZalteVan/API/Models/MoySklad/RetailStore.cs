@@ -1,0 +1,8 @@
+namespace ZalteVan.API.Models.MoySklad
+{
+    public class RetailStore
+    {
+        public Meta meta;
+        public string name;
+    }
+}

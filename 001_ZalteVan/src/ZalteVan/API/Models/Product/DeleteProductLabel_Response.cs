@@ -1,0 +1,10 @@
+namespace ZalteVan.API.Models.Product
+{
+    /// <summary>
+    /// Empty acknowledgement.
+    /// </summary>
+    public class DeleteProductLabel_Response : ApiResponse
+    {
+
+    }
+}

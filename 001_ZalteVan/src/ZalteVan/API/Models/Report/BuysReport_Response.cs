@@ -1,0 +1,9 @@
+namespace ZalteVan.API.Models.Report
+{
+    /// <summary>
+    /// Result shape comes wholly from Report_Response.
+    /// </summary>
+    public class BuysReport_Response : Report_Response
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace ZalteVan.API.Models.Settings.Cards
+{
+    /// <summary>
+    /// Carries no payload; the outcome is reported by the ApiResponse base.
+    /// </summary>
+    public class CreateLoyaltyCard_Response : ApiResponse
+    {
+    }
+}

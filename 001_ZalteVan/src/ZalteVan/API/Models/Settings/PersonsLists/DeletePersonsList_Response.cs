@@ -1,0 +1,9 @@
+namespace ZalteVan.API.Models.Settings.PersonsLists
+{
+    /// <summary>
+    /// Carries no data beyond the ApiResponse base.
+    /// </summary>
+    public class DeletePersonsList_Response : ApiResponse
+    {
+    }
+}

@@ -1,0 +1,11 @@
+using Newtonsoft.Json;
+
+namespace ZalteVan.API.Models.Settings.RegistrationSources
+{
+    /// <summary>
+    /// Carries no data beyond the ApiResponse base.
+    /// </summary>
+    public class EditRegistrationSource_Response : ApiResponse
+    {
+    }
+}
