@@ -1,4 +1,3 @@
-using TorveVia.Service.Models.Models.BaseApi;
 using TorveVia.Service.Models.Models;
 using TorveVia.Service.Models.Models.Customer;
 using TorveVia.Service.Models.Customer;

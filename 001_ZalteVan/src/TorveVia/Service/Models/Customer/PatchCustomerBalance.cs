@@ -1,6 +1,5 @@
 using System.ComponentModel.DataAnnotations;
 using Newtonsoft.Json;
-using TorveVia.Service.Models.Models.BaseApi;
 using TorveVia.Service.Models.Models;
 using TorveVia.Service.Models.Models.Customer;
 

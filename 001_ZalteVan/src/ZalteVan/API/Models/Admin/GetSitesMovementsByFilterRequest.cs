@@ -1,6 +1,5 @@
 using System;
 
-using ZalteVan.API.Models.Admin.Support;
 
 using Newtonsoft.Json;
 

@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 
-using ZalteVan.API.Models.Admin.Support;
 
 using Newtonsoft.Json;
 

@@ -1,5 +1,4 @@
 using ZalteVan.API.Models.Settings.Task;
-using ZalteVan.API.Models.Settings.Task.Params;
 using System;
 using System.Collections.Generic;
 

@@ -1,4 +1,3 @@
-using ZalteVan.API.Models.Settings.Tag;
 using Newtonsoft.Json;
 using System.Collections.Generic;
 

@@ -1,4 +1,5 @@
 using ZalteVan.API.Models.Evotor;
+using ZalteVan.API.Models.ModulKassa;
 
 namespace ZalteVan.API.Models.Evotor
 {

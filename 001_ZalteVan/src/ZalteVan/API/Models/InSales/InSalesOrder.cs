@@ -3,7 +3,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Newtonsoft.Json;
-using static ZalteVan.API.Core.Constants;
 using System.Diagnostics;
 
 namespace ZalteVan.API.Models.InSales

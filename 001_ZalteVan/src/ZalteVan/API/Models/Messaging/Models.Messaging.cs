@@ -7,7 +7,6 @@ using System.ComponentModel.DataAnnotations;
 namespace ZalteVan.API.Models.Messaging
 {
     using ZalteVan.API.Models.Settings.Task;
-    using ZalteVan.API.Models.Vk;
 
     /// <summary>
     /// Base for contacting a customer. It carries authentication data and credentials alongside the

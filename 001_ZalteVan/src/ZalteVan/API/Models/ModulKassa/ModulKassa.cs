@@ -1,4 +1,3 @@
-using ZalteVan.API.Models.Kafka;
 using Newtonsoft.Json;
 using System.ComponentModel.DataAnnotations;
 

@@ -58,23 +58,6 @@ namespace ZalteVan.API.Models.MoySkladWidget
 		public Additional Additional { get; set; }
 	}
 
-	/// <summary>
-	/// Serialized by Newtonsoft as its numeric value (0 or 1) unless a string converter is
-	/// configured elsewhere. Reordering the members changes that value.
-	/// </summary>
-	public enum InstallStatus
-	{
-		/// <summary>
-		/// Успешная установка
-		/// </summary>
-		Activated,
-
-		/// <summary>
-		/// Ошибка установки
-		/// </summary>
-		SettingsRequired
-	}
-
 	public class InstallAnswer_Response : ApiResponse
     {
 		[JsonProperty("status")]

@@ -1,5 +1,4 @@
 using ZalteVan.API.Models;
-using ZalteVan.API.Models.Const;
 using Newtonsoft.Json;
 using System.Collections.Generic;
 using System.Net.NetworkInformation;

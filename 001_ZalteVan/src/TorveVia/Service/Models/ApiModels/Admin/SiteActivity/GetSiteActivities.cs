@@ -16,11 +16,10 @@ namespace TorveVia.Service.Models.ApiModels.Admin.SiteActivity
   public class GetSiteActivitiesResponse : ApiResponse
   {
     /// <summary>
-    /// The type is qualified with Models because the namespace SiteActivity would otherwise hide
-    /// the type of the same name.
+    /// The SiteActivity record of this namespace.
     /// </summary>
     [JsonProperty("activities")]
-    public IEnumerable<Models.SiteActivity> Activities { get; set; }
+    public IEnumerable<SiteActivity> Activities { get; set; }
   }
   #endregion
 }
