@@ -334,7 +334,7 @@ namespace Resto.Front.Api.ObbeDor
         /// <summary>
         /// Проверка телефонного номера через СМС
         /// </summary>
-        private static bool VerifySms(IViewManager viewManager, ZalteVanApiClient apiClient, string phoneNumber)
+        internal static bool VerifySms(IViewManager viewManager, ZalteVanApiClient apiClient, string phoneNumber)
         {
             try
             {
@@ -349,7 +349,7 @@ namespace Resto.Front.Api.ObbeDor
                     }
                     catch (ApiException ex)
                     {
-                        if (ex.Error.Code == TorveVia.Service.Models.ErrorCode.SmsResendTimeOut)
+                        if (ex.Error.Code == TorveVia.Service.Models.ErrorCode.WRONG_SMS_CODE_REQUEST_INTERVAL)
                         {
                             // Слишком частая отправка смс - спрашиваем нужно ли продолжить пробовать
                             if (!viewManager.ShowYesNoPopup("БонусПлюс", $"Превышен минимальный интервал между отправками кода подтверждения.{Environment.NewLine}Попробовать ещё раз?"))
@@ -387,8 +387,8 @@ namespace Resto.Front.Api.ObbeDor
                     {
                         checkError = true;
                         errorText = ex.Error.ErrorMessage;
-                        if (ex.Error.Code == TorveVia.Service.Models.ErrorCode.SmsMustBeResent ||
-                           (ex.Error.Code == TorveVia.Service.Models.ErrorCode.InvalidSmsCode))
+                        if (ex.Error.Code == TorveVia.Service.Models.ErrorCode.SMS_AUTH_CODE_EXPIRED ||
+                           (ex.Error.Code == TorveVia.Service.Models.ErrorCode.SMS_AUTH_CODE_INCORRECT))
                         {
                             mustRetry = true;
                         }

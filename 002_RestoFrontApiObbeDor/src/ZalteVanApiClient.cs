@@ -58,7 +58,7 @@ namespace Resto.Front.Api.ObbeDor
       return result.Customer;
     }
 
-    public Customer GetCustomer(string phoneNumber, string cardNumber)
+    public Customer GetCustomer(string phoneNumber, string cardNumber = null)
     {
       string url = "customer";
       if (!string.IsNullOrEmpty(phoneNumber))
