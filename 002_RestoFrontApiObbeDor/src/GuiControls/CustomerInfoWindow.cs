@@ -51,22 +51,29 @@ namespace Resto.Front.Api.ObbeDor.GuiControls
             WindowLayout.AddRow(panel, "Можно списать", _maxDebit);
             WindowLayout.AddRow(panel, "Будет начислено", _accrual);
             WindowLayout.AddRow(panel, "Списать бонусов", _writeOff);
+            // Измененная сумма пересчитывается, как только кассир уходит из поля
+            _writeOff.LostFocus += (s, e) =>
+            {
+                if (WriteOffChanged)
+                    Recalc();
+            };
             var buttons = new StackPanel();
-            WindowLayout.AddButton(buttons, "Пересчитать", (s, e) => Recalc());
             WindowLayout.AddButton(buttons, "Применить", OnApply).IsDefault = true;
             WindowLayout.AddButton(buttons, "Сбросить клиента", (s, e) => End(Actions.Clear));
             WindowLayout.AddButton(buttons, "Отмена", (s, e) => End(Actions.Cancel)).IsCancel = true;
             WindowLayout.Setup(this, "БонусПлюс: клиент", panel, buttons);
-            Show(data);
+            Display(data);
         }
 
-        private void Show(CalcResult data)
+        private void Display(CalcResult data)
         {
             _data = data;
             _maxDebit.Text = data.MaxDebitBonuses.ToString("0.##");
             _accrual.Text = (data.Discounts != null ? data.Discounts.Sum(d => d.AccrualBonus) : decimal.Zero).ToString("0.##");
             _writeOff.Text = data.WriteOffSum.ToString("0.##");
         }
+
+        private bool WriteOffChanged => _writeOff.Text != _data.WriteOffSum.ToString("0.##");
 
         /// <summary>
         /// Пересчет с введенной суммой списания: от 0 до MaxDebitBonuses, кратно MultiplicityDebitBonus.
@@ -89,7 +96,7 @@ namespace Resto.Front.Api.ObbeDor.GuiControls
                 var result = _apiClient.Calc(ZalteVanPaymentProcessor.GetCalc(_order, _customer, sum));
                 result.WriteOffSum = sum;
                 ZalteVanPaymentProcessor.Discounts[_order.Id] = result;
-                Show(result);
+                Display(result);
                 return true;
             }
             catch (Exception ex)
@@ -105,7 +112,7 @@ namespace Resto.Front.Api.ObbeDor.GuiControls
             try
             {
                 // Измененная сумма сначала пересчитывается
-                if (_writeOff.Text != _data.WriteOffSum.ToString("0.##") && !Recalc())
+                if (WriteOffChanged && !Recalc())
                 {
                     return;
                 }
