@@ -152,7 +152,7 @@ namespace ZalteVanServer
         private Customer FindCustomer(string phone, string ean)
         {
             var customer = !string.IsNullOrEmpty(phone)
-                ? _customers.Values.FirstOrDefault(c => c.PhoneNumber == Digits(phone))
+                ? (_customers.TryGetValue(Digits(phone), out var byPhone) ? byPhone : null)
                 : !string.IsNullOrEmpty(ean)
                     ? _customers.Values.FirstOrDefault(c => c.CardNumber == ean)
                     : throw new ServiceError(ErrorCode.BAD_METHOD_PARAM);
@@ -238,8 +238,7 @@ namespace ZalteVanServer
         /// </summary>
         private decimal MaxDebit(Customer customer, List<RetailItem> items)
         {
-            var rest = items.Sum(i => LineSum(i) - InternalDiscount(i));
-            var max = Math.Min(customer.AvailableBonuses, rest * _settings.DebitSharePercent / 100);
+            var max = Math.Min(customer.AvailableBonuses, Rest(items) * _settings.DebitSharePercent / 100);
             return _settings.DebitStep > 0 ? Math.Floor(max / _settings.DebitStep) * _settings.DebitStep : max;
         }
 
@@ -248,12 +247,17 @@ namespace ZalteVanServer
         private decimal InternalDiscount(RetailItem item) => Math.Round(LineSum(item) * _settings.DiscountPercent / 100, 2);
 
         /// <summary>
+        /// What the lines leave to pay after the front's and the internal discounts.
+        /// </summary>
+        private decimal Rest(List<RetailItem> items) => items.Sum(i => LineSum(i) - InternalDiscount(i));
+
+        /// <summary>
         /// Per line: the internal discount, the debit spread over the lines by what is left of
         /// each (the last line takes the rounding), and the accrual on what is paid with money.
         /// </summary>
         private CalcResult Discount(List<RetailItem> items, decimal debit, decimal maxDebit)
         {
-            var rest = items.Sum(i => LineSum(i) - InternalDiscount(i));
+            var rest = Rest(items);
             var spread = decimal.Zero;
             var discounts = items.Select((item, index) =>
             {
