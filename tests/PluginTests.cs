@@ -146,6 +146,11 @@ namespace BackEnd.Tests
                 Assert.StartsWith("error: Не указаны данные клиента!", view.Popups[0]);
                 Assert.StartsWith("yes/no: Клиент с номером телефона 79990000009 не найден!", view.Popups[1]);
                 Assert.False(ZalteVanPaymentProcessor.Data.ContainsKey(order));
+                // After a refused phone, a scanned card is looked up on its own.
+                host.Register("79990000008", "2000008");
+                view = new ScriptedViewManager().Phone("79990000009").Input(() => new BarcodeInputDialogResult("2000008"));
+                Collect(host, order, view);
+                Assert.Equal("79990000008", ZalteVanPaymentProcessor.Data[order].PhoneNumber);
             }
         }
 

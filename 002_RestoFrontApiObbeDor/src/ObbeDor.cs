@@ -144,12 +144,12 @@ namespace Resto.Front.Api.ObbeDor
         public static Customer GetCustomer(IViewManager viewManager, ZalteVanApiClient apiClient)
         {
             var customer = default(Customer);
-            var phoneNumber = default(string);
-            var barcode = default(string);
             // Repeats until a registered customer passes the SMS check or needs none. Closing the
             // dialog returns null.
             while (true)
             {
+                var phoneNumber = default(string);
+                var barcode = default(string);
                 var result = viewManager.ShowExtendedInputDialog(
                     "БонусПлюс",
                      "Введите номер телефона, номер карты или код",
@@ -203,7 +203,7 @@ namespace Resto.Front.Api.ObbeDor
                     break;
                 }
                 viewManager.ShowOkPopup("БонусПлюс",
-                    $"Телефонный номер {phoneNumber} есть в базе, но он не был проверен через SMS.{Environment.NewLine}Сейчас на данный номер будет отправлено SMS, код из которого нужно будет указать на следующем шаге.");
+                    $"Телефонный номер {customer.PhoneNumber} есть в базе, но он не был проверен через SMS.{Environment.NewLine}Сейчас на данный номер будет отправлено SMS, код из которого нужно будет указать на следующем шаге.");
                 // If SMS confirmation fails, the loop asks for the phone or card again.
                 if (VerifySms(viewManager, apiClient, customer.PhoneNumber))
                 {
