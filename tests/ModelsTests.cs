@@ -162,9 +162,9 @@ namespace BackEnd.Tests
             Assert.Equal(new[] { 180m, 750m }, whole.Items.Select(i => i.ItemSum));
             Assert.All(whole.Items, i => Assert.Equal(0, i.DiscountSum));
 
-            // The first line's 36 is its share of the bonus discount (20% of 180) and is dropped.
-            var shared = Order(new InSalesDiscount { Description = "Ваш бонусный баланс", Amount = 100 }).ToCalcObject();
-            Assert.Equal(new[] { 0m, 50m }, shared.Items.Select(i => i.DiscountSum));
+            // The second line's 50 is its share of the bonus discount (80% of 62.5) and is dropped.
+            var shared = Order(new InSalesDiscount { Description = "Ваш бонусный баланс", Amount = 62.5m }).ToCalcObject();
+            Assert.Equal(new[] { 36m, 0m }, shared.Items.Select(i => i.DiscountSum));
             Assert.Equal(new[] { "1", "2" }, shared.Items.Select(i => i.ExternalId));
 
             var retail = Order(new InSalesDiscount { ReferenceType = "DiscountCode" }).ToRetailObject();

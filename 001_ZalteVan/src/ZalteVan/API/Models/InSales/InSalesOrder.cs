@@ -114,10 +114,10 @@ namespace ZalteVan.API.Models.InSales
                     // Divides by ItemsPrice, so a zero ItemsPrice throws DivideByZeroException on
                     // decimal.
                     var ratePercnet = orderLine.FullTotalPrice * 100 / ItemsPrice;
-                    // Example: FullTotalPrice 200 of ItemsPrice 1000 gives a rate of 20; with
-                    // TotalPrice 180 the share is 36. A DiscountsAmount within 1 of 36 counts as
+                    // Example: FullTotalPrice 200 of ItemsPrice 1000 gives a rate of 20; with an
+                    // order discount of 50 the share is 10. A DiscountsAmount within 1 of 10 counts as
                     // that share and is zeroed; any other amount is kept.
-                    var wasDiscounts = Math.Abs(orderLine.DiscountsAmount - orderLine.TotalPrice * ratePercnet / 100) < 1;
+                    var wasDiscounts = Math.Abs(orderLine.DiscountsAmount - this.Discount.Amount * ratePercnet / 100) < 1;
                     res.Add(new TorveVia.Service.Models.Retail.RetailItem()
                     {
                         ItemSum = orderLine.TotalPrice,
