@@ -8,6 +8,7 @@ using TorveVia.Service.Models.ApiModels.Integrations.Trade.Helpers;
 using ZalteVan.API.Models.Admin.SiteActivity;
 using ZalteVan.API.Models.Admin.Statistic;
 using ZalteVan.API.Models.InSales;
+using ZalteVan.API.Models.Integrations.Front.IntegrationSettings;
 using ZalteVan.API.Models.Integrations.Trade;
 using ZalteVan.API.Models.ModulKassa;
 using ZalteVan.API.Models.MoySklad;
@@ -98,6 +99,8 @@ namespace BackEnd.Tests
             Assert.Equal("[\"FirstName\", \"Email\"]", json);
             Assert.Equal(fields, JsonConvert.DeserializeObject<PersonRegistrationFieldsRequired>(json));
             Assert.Equal(PersonRegistrationFieldsRequired.None, JsonConvert.DeserializeObject<PersonRegistrationFieldsRequired>("\"Email\""));
+            // Each form field has a bit of its own, so a card and a description read back as both.
+            Assert.Equal(FrontolClientForm.Card | FrontolClientForm.Description, JsonConvert.DeserializeObject<FrontolClientForm>("[\"Card\", \"Description\"]"));
         }
 
         [Fact]

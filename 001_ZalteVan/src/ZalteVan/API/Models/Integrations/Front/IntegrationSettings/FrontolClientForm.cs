@@ -44,10 +44,10 @@ namespace ZalteVan.API.Models.Integrations.Front.IntegrationSettings
         Card = 1 << 7,
 
         [EnumMember(Value = "description")]
-        Description = 1 << 7,
+        Description = 1 << 9,
 
         /// <summary>
-        /// The highest bit, 1 &lt;&lt; 8 = 256.
+        /// The bit 1 &lt;&lt; 8 = 256.
         /// </summary>
         [EnumMember(Value = "parent")]
         Parent = 1 << 8,
