@@ -1,4 +1,5 @@
 using Newtonsoft.Json;
+using System.Collections.Generic;
 using System.ComponentModel.DataAnnotations;
 
 namespace ZalteVan.API.Models.Integrations.Trade
@@ -6,7 +7,7 @@ namespace ZalteVan.API.Models.Integrations.Trade
     /// <summary>
     /// Контекст клиентского запроса - информация об источнике запроса и сотруднике на точке.
     /// </summary>
-    public class Trade_Request_Context
+    public class Trade_Request_Context : IValidatableObject
     {
         /// <summary>
         /// Информация об источнике запроса.
@@ -31,7 +32,16 @@ namespace ZalteVan.API.Models.Integrations.Trade
         /// Код торговой точки <see cref="Trade_RetailStore"/>. 
         /// Если <see cref="Trade_RetailStore"/> не указана, необходимо указать это свойство.
         /// </summary>
-        [JsonProperty(PropertyName = "code"), Required]
+        [JsonProperty(PropertyName = "code")]
         public string Code { get; set; }
+
+        /// <summary>
+        /// Проверяет, что указана торговая точка или её код.
+        /// </summary>
+        public IEnumerable<ValidationResult> Validate(ValidationContext validationContext)
+        {
+            if (RetailStore == null && string.IsNullOrEmpty(Code))
+                yield return new ValidationResult("Необходимо указать retailStore или code.", new[] { nameof(Code) });
+        }
     }
 }
