@@ -155,6 +155,23 @@ namespace BackEnd.Tests
         }
 
         [Fact]
+        public void A_new_card_goes_to_a_known_customer_once_the_sms_code_is_confirmed()
+        {
+            using (var host = new PluginHost())
+            {
+                host.Register("79990000011", confirm: false);
+                var view = new ScriptedViewManager().Input(() => new BarcodeInputDialogResult("2000011")).Phone("79990000011").Code(() => host.Server.LastCode("79990000011"));
+                view.Answers.Enqueue(true);
+                view.Answers.Enqueue(true);
+                var failure = Record.Exception(() => Collect(host, Guid.NewGuid(), view));
+                Assert.Equal(2, view.Popups.Count);
+                Assert.StartsWith("yes/no: Клиент с номером телефона 79990000011 уже есть в базе!", view.Popups[1]);
+                // The registration window comes next; it is WPF, which does not load under Mono.
+                Assert.Contains("PresentationFramework", failure.Message);
+            }
+        }
+
+        [Fact]
         public void CollectData_confirms_an_unconfirmed_phone_by_the_sms_code()
         {
             using (var host = new PluginHost())

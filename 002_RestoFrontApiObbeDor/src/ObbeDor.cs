@@ -95,6 +95,7 @@ namespace Resto.Front.Api.ObbeDor
         {
             if (System.Windows.Application.Current != null)
                 return;
+            _ownsUiDispatcher = true;
             using (var uiThreadStartedSignal = new ManualResetEvent(false))
             {
                 var thread = new Thread(() =>
@@ -125,12 +126,19 @@ namespace Resto.Front.Api.ObbeDor
             }
         }
 
+        static bool _ownsUiDispatcher;
+
         static void ShutdownUiDispatcher()
         {
+            var app = System.Windows.Application.Current;
+            if (!_ownsUiDispatcher || app == null)
+                return;
             // InvokeShutdown ends the dispatcher loop, and Join waits until the UI thread has
             // exited.
-            System.Windows.Application.Current.Dispatcher.InvokeShutdown();
-            System.Windows.Application.Current.Dispatcher.Thread.Join();
+            var dispatcher = app.Dispatcher;
+            dispatcher.InvokeShutdown();
+            if (dispatcher.Thread != Thread.CurrentThread)
+                dispatcher.Thread.Join();
         }
 
         #endregion
@@ -256,12 +264,12 @@ namespace Resto.Front.Api.ObbeDor
                         // A customer who already exists can only be given a card after an SMS
                         // confirmation.
                         isPhoneConfirmed = VerifySms(viewManager, apiClient, newPhoneNumber);
-                        if (isPhoneConfirmed)
+                        if (!isPhoneConfirmed)
                         {
                             viewManager.ShowErrorPopup("Привязка новой карты существующему клиенту не может быть выполнена.");
                             return null;
                         }
-                        continue;
+                        break;
                     }
                     if (viewManager.ShowYesNoPopup("БонусПлюс", $"Клиента с номером телефона {newPhoneNumber} нет в базе!{Environment.NewLine}Зарегистрировать?"))
                     {
