@@ -165,8 +165,9 @@ namespace Resto.Front.Api.ObbeDor
                             };
                             ZalteVanPaymentProcessor.ApiClient.DoRetail(data);
                         }
-                        catch (Exception)
+                        catch (Exception e)
                         {
+                            PluginContext.Log.Error("Failed to send retail record for order '" + order.Id + "': " + e);
                         }
                     }
             }
