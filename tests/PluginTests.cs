@@ -25,7 +25,7 @@ namespace BackEnd.Tests
     }
 
     /// <summary>
-    /// The plug-in's jobs, begun behind the front's licence check as PLAN.md says.
+    /// The plug-in's jobs. Past the start, each begins behind the front's licence check, where PluginHost does what ObbeDor's constructor does after it.
     /// </summary>
     [Collection("plug-in")]
     public class PluginTests
