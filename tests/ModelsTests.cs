@@ -36,6 +36,7 @@ namespace BackEnd.Tests
             Assert.Equal(0, filter.StartRow);
             Assert.Equal(1000, filter.RowCount);
             Assert.Null(JsonConvert.DeserializeObject<BonusActivitiesFilter>("{\"rowCount\":null}").RowCount);
+            Assert.Equal(42, JsonConvert.DeserializeObject<Zalte.SiteQuestions.UpdatePersonalInfoRequest>("{\"userId\":42}").UserId);
         }
 
         private static Zalte.FilterData ZalteData() => new Zalte.FilterData

@@ -183,6 +183,14 @@ namespace BackEnd.Tests
                 Assert.Equal("79990000002", ZalteVanPaymentProcessor.Data[order].PhoneNumber);
                 Assert.True(ZalteVanPaymentProcessor.ApiClient.GetCustomer("79990000002").IsPhoneConfirmed);
             }
+            // A code that starts with a zero, typed into the number dialog, is still the code sent.
+            using (var host = new PluginHost(new ServerSettings { ResendIntervalSeconds = 0 }))
+            {
+                var sent = "1";
+                for (var i = 0; i < 500 && sent[0] != '0'; i++)
+                    Assert.True(ZalteVanUI.VerifySms(new ScriptedViewManager().Code(() => sent = host.Server.LastCode("79990000012")), ZalteVanPaymentProcessor.ApiClient, "79990000012"));
+                Assert.StartsWith("0", sent);
+            }
         }
 
         [Fact]

@@ -383,7 +383,7 @@ namespace Resto.Front.Api.ObbeDor
                         // пользователь нажал кнопку закрытия диалога
                         return false;
                     }
-                    var code = (result as NumberInputDialogResult).Number.ToString();
+                    var code = (result as NumberInputDialogResult).Number.ToString().PadLeft(generatedCode.Length, '0');
                     var checkError = false;
                     var mustRetry = false;
                     var errorText = default(string);

@@ -171,7 +171,7 @@ namespace ZalteVanServer
             phone = Digits(phone);
             if (_codes.TryGetValue(phone, out var last) && DateTime.UtcNow - last.SentAt < TimeSpan.FromSeconds(_settings.ResendIntervalSeconds))
                 throw new ServiceError(ErrorCode.WRONG_SMS_CODE_REQUEST_INTERVAL);
-            var code = _random.Next(1000, 10000).ToString();
+            var code = _random.Next(10000).ToString("D4");
             _codes[phone] = new SentCode { Code = code, SentAt = DateTime.UtcNow };
             Console.WriteLine($"SMS to +{phone}: code {code}");
             return new ConfirmationCode { Code = code };

@@ -13,8 +13,8 @@ namespace ZalteVan.API.Models.SiteQuestions
 		[JsonProperty("email")]
 		public string Email { get; set; }
 
-		[JsonProperty("")]
-		public bool UserId { get; set; }
+		[JsonProperty("userId")]
+		public int UserId { get; set; }
 	}
 	public class UpdatePersonalInfoResponse : ApiResponse
 	{
